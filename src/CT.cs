@@ -1,0 +1,56 @@
+using Sunny.UI;
+
+namespace Obsalin
+{
+    /// <summary>
+    /// The dialog's texts.
+    /// </summary>
+    public class CT : BaseConfig<CT>
+    {
+        public string Options { get; set; }
+
+        public string Filters { get; set; }
+
+        public string Login { get; set; }
+
+        public string Username { get; set; }
+
+        public string Password { get; set; }
+
+        public string IsSaveOnlyHasPhone { get; set; }
+
+        public string Interval { get; set; }
+
+        public string GetList { get; set; }
+
+        public string NextPage { get; set; }
+
+        public string GetDetail { get; set; }
+
+        public string Seconds { get; set; }
+
+        public string FilterBlockedUrls { get; set; }
+
+        public string ResetDefault { get; set; }
+
+        public string PhoneInitial { get; set; }
+
+        public CT()
+        {
+            Options = "Options";
+            Filters = "Filters";
+            Login = "Login";
+            Username = "Username";
+            Password = "Password";
+            IsSaveOnlyHasPhone = "Save only leads that have a phone";
+            Interval = "Interval";
+            GetList = "Get list";
+            NextPage = "Next page";
+            GetDetail = "Get detail";
+            Seconds = "seconds";
+            FilterBlockedUrls = "Blocked URLs";
+            ResetDefault = "Reset default";
+            PhoneInitial = "Phone initial";
+        }
+    }
+}
