@@ -165,9 +165,9 @@ namespace Obsalin
                 Session.Cfg.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
                 Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
                 Session.Cfg.FilterUrls = FilterUrls.Text;
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
             }
-            catch(Exception ex) { App.Debug(string.Format("", index, ex.Message), SERT("쫊쫭쫥쫬", 1690618499)); }
+            catch(Exception ex) { App.Debug(string.Format("{0} {1}", index, ex.Message), SERT("쫊쫭쫥쫬", 1690618499)); }
         }
 
         private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
