@@ -53,6 +53,7 @@ namespace Obsalin.Tests
                 Assert.Equal(Texts.Seconds, Get<Label>(form, "LblSecond3").Text);
             }
         }
+
         [Fact]
         public void OkStoresTheFieldsInTheSession()
         {
