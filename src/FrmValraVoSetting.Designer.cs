@@ -182,7 +182,7 @@ namespace Obsalin
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
-            this.Load += new System.EventHandler(this.FrmIndonesiaypComSetting_Load);
+            this.Load += new System.EventHandler(this.FrmValraVoSetting_Load);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabFilters.ResumeLayout(false);

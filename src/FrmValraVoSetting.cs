@@ -110,7 +110,7 @@ namespace Obsalin
                 SetFilterPhoneInitial();
         }
 
-        private void FrmIndonesiaypComSetting_Load(object sender, EventArgs e)
+        private void FrmValraVoSetting_Load(object sender, EventArgs e)
         {
             SetCfg(this.Session.Cfg);
             this.SdhInit = true;
