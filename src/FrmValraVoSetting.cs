@@ -187,12 +187,12 @@ namespace Obsalin
                 Password.Text = cfg.Password.DecryptRSA("");
 
             IsSaveOnlyHasPhone.Checked = cfg.IsSaveOnlyHasPhone;
-            IntervalListMin.Text = Convert.ToInt32(cfg.IntervalListMin).ToString();
-            IntervalListMax.Text = Convert.ToInt32(cfg.IntervalListMax).ToString();
-            IntervalNextPageMin.Text = Convert.ToInt32(cfg.IntervalNextPageMin).ToString();
-            IntervalNextPageMax.Text = Convert.ToInt32(cfg.IntervalNextPageMax).ToString();
-            IntervalDetailMin.Text = Convert.ToInt32(cfg.IntervalDetailMin).ToString();
-            IntervalDetailMax.Text = Convert.ToInt32(cfg.IntervalDetailMax).ToString();
+            IntervalListMin.Text = cfg.IntervalListMin.ToString();
+            IntervalListMax.Text = cfg.IntervalListMax.ToString();
+            IntervalNextPageMin.Text = cfg.IntervalNextPageMin.ToString();
+            IntervalNextPageMax.Text = cfg.IntervalNextPageMax.ToString();
+            IntervalDetailMin.Text = cfg.IntervalDetailMin.ToString();
+            IntervalDetailMax.Text = cfg.IntervalDetailMax.ToString();
             FilterUrls.Text = cfg.FilterUrls;
         }
 
