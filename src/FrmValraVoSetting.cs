@@ -242,7 +242,7 @@ namespace Obsalin
                     }
                 }
             }
-            catch (Exception ex) { App.Debug("" + ex.Message, SERT("雝雪雪雷雪", 1370855064)); }
+            catch (Exception ex) { App.Debug(ex.Message, SERT("雝雪雪雷雪", 1370855064)); }
             this.FilterPhoneInitialInfo.Text = info + SERT("寇寉", 573791209) + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
         }
 
